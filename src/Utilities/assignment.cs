@@ -14,7 +14,6 @@ namespace Utilities
              */
 
             double sum = 0.0;
-            double result = 0.0;
 
             foreach (string response in questions)
             {
@@ -25,7 +24,7 @@ namespace Utilities
                 if (response.Equals("Strongly Agree")) sum+=4;
             }
 
-            return result = sum / questions.Length;
+            return sum / questions.Length;
         }
         private static char letterGrade(double avgScore)
         {      //Takes the average value of a string[] array and turns it into a corresponding letter grade
